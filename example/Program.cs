@@ -14,9 +14,9 @@ namespace DrabeZa.Example {
       EventXRefClass masterlist = new EventXRefClass();
       ASCustomEventMessageType.Initialize(masterlist);
       
-      List<Int32> codes = new List<Int32>(masterlist.Keys);
+      IEnumerable<Int32> codes = masterlist.Keys;
       if (args.Length > 0)
-        codes = new List<Int32>(Array.ConvertAll(args, Int32.Parse));
+        codes = Array.ConvertAll(args, Int32.Parse);
       
       foreach (Int32 code in codes) {
         Type messageClass;
