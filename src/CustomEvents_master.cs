@@ -7,8 +7,7 @@ namespace DrabeZa {
   /// <summary>
   /// Holds the numeric codes for every custom message type and registers each code with its class
   /// in the shared lookup. The codes run contiguously from 8192 to 8206, and each message
-  /// constructor passes the same number to its base. A code changed here must also change in its
-  /// constructor, or the lookup and the message's own code will disagree.
+  /// constructor passes its own code from here to its base, so the lookup and the message agree.
   /// </summary>
   public class ASCustomEventMessageType {
     public const Int32 Unknown = -1;
@@ -34,8 +33,7 @@ namespace DrabeZa {
     public const Int32 ASECus_Sqn_ResetSequenceForModel = 8205;
     public const Int32 ASECus_Sqn_MoveToNextCount = 8206;
     /// <summary>
-    /// Every message constructor below passes this same literal to its base instead of referencing
-    /// this constant. A change here must be repeated in each constructor.
+    /// Every message constructor below passes this to its base as its assembly ID.
     /// </summary>
     public const string CustAssemblyID = "37BB8EBB109949FCBD1200FAFDF01EDD";
     
@@ -89,7 +87,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_CS_Prepare : GenericEventMessageObject {
     
-    public ASECus_CS_Prepare() : base(8192, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_CS_Prepare() : base(ASCustomEventMessageType.ASECus_CS_Prepare, ASCustomEventMessageType.CustAssemblyID) {}
     
     /// <summary>
     /// The string setters in these classes turn null into an empty string, so a reader never sees a
@@ -149,7 +147,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_CS_Scales : GenericEventMessageObject {
     
-    public ASECus_CS_Scales() : base(8193, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_CS_Scales() : base(ASCustomEventMessageType.ASECus_CS_Scales, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _SerialNumber = "";
     
@@ -172,7 +170,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_CS_Alignment : GenericEventMessageObject {
     
-    public ASECus_CS_Alignment() : base(8194, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_CS_Alignment() : base(ASCustomEventMessageType.ASECus_CS_Alignment, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _SerialNumber = "";
     
@@ -270,7 +268,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_CS_ClearCalibration : GenericEventMessageObject {
     
-    public ASECus_CS_ClearCalibration() : base(8195, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_CS_ClearCalibration() : base(ASCustomEventMessageType.ASECus_CS_ClearCalibration, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _CalibrationType = "";
     
@@ -286,7 +284,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_HMDS_CycleStarted : GenericEventMessageObject {
     
-    public ASECus_HMDS_CycleStarted() : base(8196, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_HMDS_CycleStarted() : base(ASCustomEventMessageType.ASECus_HMDS_CycleStarted, ASCustomEventMessageType.CustAssemblyID) {}
     
     /// <summary>
     /// Defaults to the local DateTime.Now taken when the message is constructed, not when it is
@@ -319,7 +317,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_HMDS_FeatureReceived : GenericEventMessageObject {
     
-    public ASECus_HMDS_FeatureReceived() : base(8197, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_HMDS_FeatureReceived() : base(ASCustomEventMessageType.ASECus_HMDS_FeatureReceived, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _SerialNumber = "";
     
@@ -359,7 +357,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_HMDS_CycleComplete : GenericEventMessageObject {
     
-    public ASECus_HMDS_CycleComplete() : base(8198, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_HMDS_CycleComplete() : base(ASCustomEventMessageType.ASECus_HMDS_CycleComplete, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _SerialNumber = "";
     
@@ -393,7 +391,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_Sqn_BundleToExecuteNext : GenericEventMessageObject {
     
-    public ASECus_Sqn_BundleToExecuteNext() : base(8199, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_Sqn_BundleToExecuteNext() : base(ASCustomEventMessageType.ASECus_Sqn_BundleToExecuteNext, ASCustomEventMessageType.CustAssemblyID) {}
     
     /// <summary>
     /// Starts empty. A null assignment is replaced with an empty collection.
@@ -435,7 +433,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_Sqn_GetBundleDetails : GenericEventMessageObject {
     
-    public ASECus_Sqn_GetBundleDetails() : base(8200, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_Sqn_GetBundleDetails() : base(ASCustomEventMessageType.ASECus_Sqn_GetBundleDetails, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _BundleName = "";
     
@@ -452,7 +450,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_Sqn_BundleDetails : GenericEventMessageObject {
     
-    public ASECus_Sqn_BundleDetails() : base(8201, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_Sqn_BundleDetails() : base(ASCustomEventMessageType.ASECus_Sqn_BundleDetails, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _BundleName = "";
     
@@ -529,7 +527,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_Sqn_GetAllBundlesForModel : GenericEventMessageObject {
     
-    public ASECus_Sqn_GetAllBundlesForModel() : base(8202, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_Sqn_GetAllBundlesForModel() : base(ASCustomEventMessageType.ASECus_Sqn_GetAllBundlesForModel, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _BodyID = "";
     
@@ -546,7 +544,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_Sqn_GetBundleToExecuteNext : GenericEventMessageObject {
     
-    public ASECus_Sqn_GetBundleToExecuteNext() : base(8203, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_Sqn_GetBundleToExecuteNext() : base(ASCustomEventMessageType.ASECus_Sqn_GetBundleToExecuteNext, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _BodyID = "";
     
@@ -577,7 +575,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_Sqn_AllBundlesForModel : GenericEventMessageObject {
     
-    public ASECus_Sqn_AllBundlesForModel() : base(8204, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_Sqn_AllBundlesForModel() : base(ASCustomEventMessageType.ASECus_Sqn_AllBundlesForModel, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _BodyID = "";
     
@@ -599,7 +597,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_Sqn_ResetSequenceForModel : GenericEventMessageObject {
     
-    public ASECus_Sqn_ResetSequenceForModel() : base(8205, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_Sqn_ResetSequenceForModel() : base(ASCustomEventMessageType.ASECus_Sqn_ResetSequenceForModel, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _ModelName = "";
     
@@ -616,7 +614,7 @@ namespace DrabeZa {
   /// </summary>
   public class ASECus_Sqn_MoveToNextCount : GenericEventMessageObject {
     
-    public ASECus_Sqn_MoveToNextCount() : base(8206, "37BB8EBB109949FCBD1200FAFDF01EDD") {}
+    public ASECus_Sqn_MoveToNextCount() : base(ASCustomEventMessageType.ASECus_Sqn_MoveToNextCount, ASCustomEventMessageType.CustAssemblyID) {}
     
     String _TransactionID = "";
     
