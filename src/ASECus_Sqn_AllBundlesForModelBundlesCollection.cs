@@ -9,8 +9,6 @@ namespace DrabeZa
 /// </summary>
 public class ASECus_Sqn_AllBundlesForModelBundlesCollection : List<ASECus_Sqn_AllBundlesForModelBundlesEntry>
 {
-
-	public ASECus_Sqn_AllBundlesForModelBundlesCollection() : base() { }
 }
 
 }

@@ -58,7 +58,7 @@ namespace DrabeZa {
     /// throws, the flag stays false and the next Initialize retries every entry from the start.
     /// </summary>
     private static void InternalInit() {
-      if (prvIsInitialized == true)
+      if (prvIsInitialized)
         return;
       EventXRef.Add(ASECus_CS_Prepare, typeof(ASECus_CS_Prepare));
       EventXRef.Add(ASECus_CS_Scales, typeof(ASECus_CS_Scales));
